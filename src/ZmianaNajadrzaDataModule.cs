@@ -1,0 +1,7 @@
+namespace Lormebex.Moszna {
+  public class ZmianaNajadrzaDataModule : ZmianaJadraDataModule {
+    public ZmianaNajadrzaDataModule() {
+      name = "ZmianaNajadrza";
+    }
+  }
+}
