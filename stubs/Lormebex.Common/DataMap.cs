@@ -40,10 +40,7 @@ namespace Lormebex.Common {
     public void Get() {
       foreach (Binding b in bindings) {
         if (b.Child != null) {
-          ItemSelector selector = (ItemSelector)b.Control;
-          if (selector.CurrentItem > 0) {
-            data.GetDataList(b.Key)[selector.CurrentItem].GetData(b.Child);
-          }
+          ((ItemSelector)b.Control).Store();
         } else if (typeof(AbstractDataModule).IsAssignableFrom(b.Type)) {
           ((AbstractDataModule)data[b.Key]).GetData(b.Control);
         } else if (b.Type == typeof(string)) {

@@ -60,7 +60,7 @@ namespace Lormebex.Common {
     }
 
     // Stores the child control's fields into the current item.
-    private void Store() {
+    public void Store() {
       if (CurrentItem > 0) {
         DataList[CurrentItem].GetData(ChildControl);
       }
