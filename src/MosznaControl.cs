@@ -60,11 +60,11 @@ namespace Lormebex.Moszna {
     }
 
     public void ConnectData(AbstractDataModule data) {
-      AbstractDataModule jedro_l = (AbstractDataModule)data[MosznaDataModule.JADRO_L_KEY];
+      AbstractDataModule jadro_l = (AbstractDataModule)data[MosznaDataModule.JADRO_L_KEY];
       AbstractDataModule jadro_p = (AbstractDataModule)data[MosznaDataModule.JADRO_P_KEY];
       AbstractDataModule najadrze_l = (AbstractDataModule)data[MosznaDataModule.NAJ_L_KEY];
       AbstractDataModule najadrze_p = (AbstractDataModule)data[MosznaDataModule.NAJ_P_KEY];
-      this.Page2.JadroLewe.ZmianyOgniskoweSelector.Connect(Page2.JadroLewe.ZmianaJadra, typeof(ZmianaJadraDataModule), jedro_l, (DataList)jedro_l[JadroDataModule.ZMIANY_KEY]);
+      this.Page2.JadroLewe.ZmianyOgniskoweSelector.Connect(Page2.JadroLewe.ZmianaJadra, typeof(ZmianaJadraDataModule), jadro_l, (DataList)jadro_l[JadroDataModule.ZMIANY_KEY]);
       this.Page3.JadroPrawe.ZmianyOgniskoweSelector.Connect(Page3.JadroPrawe.ZmianaJadra, typeof(ZmianaJadraDataModule), jadro_p, (DataList)jadro_p[JadroDataModule.ZMIANY_KEY]);
       this.Page4.NajadrzeLewe.ZmianyOgniskoweSelector.Connect(Page4.NajadrzeLewe.ZmianaNajadrza, typeof(ZmianaNajadrzaDataModule), najadrze_l, (DataList)najadrze_l[NajadrzeDataModule.ZMIANY_KEY]);
       this.Page5.NajadrzePrawe.ZmianyOgniskoweSelector.Connect(Page5.NajadrzePrawe.ZmianaNajadrza, typeof(ZmianaNajadrzaDataModule), najadrze_p, (DataList)najadrze_p[NajadrzeDataModule.ZMIANY_KEY]);
