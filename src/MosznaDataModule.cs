@@ -61,13 +61,13 @@ namespace Lormebex.Moszna {
         res.Register(NAJ_P_KEY, ((Page5)control).NajadrzePrawe, typeof(NajadrzeDataModule));
       }
 			if (control is Page6) {
-        Page6 temp = control as Page6;
-        res.Register(VALSAVY_KEY, temp, typeof(RadioButton));
-        res.Register(SREDNICE_KEY, temp, typeof(CheckBox));
-        res.Register(SPLOT_KEY, temp.Splot, typeof(double));
-        res.Register(ZYLAKI_KEY, temp.Zylaki, typeof(double));
-        res.Register(KOMENT_KEY, temp.Komentarz, typeof(string));
-        res.Register(BADANIE_KEY, temp.BadanieWykonalCombo, typeof(string));
+        Page6 wnioski = control as Page6;
+        res.Register(VALSAVY_KEY, wnioski, typeof(RadioButton));
+        res.Register(SREDNICE_KEY, wnioski, typeof(CheckBox));
+        res.Register(SPLOT_KEY, wnioski.Splot, typeof(double));
+        res.Register(ZYLAKI_KEY, wnioski.Zylaki, typeof(double));
+        res.Register(KOMENT_KEY, wnioski.Komentarz, typeof(string));
+        res.Register(BADANIE_KEY, wnioski.BadanieWykonalCombo, typeof(string));
       }
       return res;
     }
